@@ -1,6 +1,8 @@
 using UnityEngine;
 
 public partial class S13 {
+	public float[,] notas = new float[600,6];
+	public float[] largoStar = new float[600];
 	/// <summary>
 	/// Fills the hard chart into notas and sets the lengths of the special-phrase sections in
 	/// largoStar. Each row holds time, lane, hold length, then two flags. notas must have at least

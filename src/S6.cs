@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public class S6 {
+public partial class S6 {
 	/// <summary>
 	/// Fixed 600 rows, six floats each; indexing beyond throws IndexOutOfRangeException.
 	/// </summary>
