@@ -81,6 +81,7 @@ public class DecorationTests
 		Assert.False(bloom.enabled);
 		try
 		{
+			// "off" leaves the passes that Start set for "high".
 			foreach ((string setting, bool on, int passes) in new[] { ("off", false, 3), ("low", true, 1), ("high", true, 3) })
 			{
 				staticMenu.bloom = setting;
