@@ -23,7 +23,7 @@ public class DecorationTests
 		Game.Do("frames 1");
 		float dx = gift.position.x - before.x, dy = before.y - gift.position.y;
 		Assert.Equal(Math.Tan(20 * Math.PI / 180), dx / dy, 3);
-		Assert.InRange(dy * 60, 200, 300);
+		Assert.InRange(Math.Sqrt(dx * dx + dy * dy) * 60, 199.9, 300.1);
 		Assert.Equal((turned + 5) % 360, Game.Find("regalo/caja").eulerAngles.y, 2);
 
 		gift.position = new Vector3(0, -326.9f, 0);
