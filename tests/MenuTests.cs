@@ -16,6 +16,15 @@ public class MenuTests
 		return GameObject.Find(entry).renderer.material.color;
 	}
 
+	// The menu "from" has let go and "to" has come forward to z, active, with the entry "red" red.
+	static void Opened(string from, string to, float z, string red)
+	{
+		Assert.False(Menu(from).activo);
+		Assert.True(Menu(to).activo);
+		Assert.Equal(z, Game.Find(to).localPosition.z);
+		Assert.Equal(Color.red, Colour(red));
+	}
+
 	[Fact]
 	public void TheMainMenuOpensTheDifficultyMenu()
 	{
@@ -26,11 +35,8 @@ public class MenuTests
 
 		string printed = Game.Do("click txt_NewGame");
 		Assert.Equal("history", staticMenu.tipoPlay);
-		Assert.False(Menu("ContenedorMain").activo);
+		Opened("ContenedorMain", "ContenedorDificultad", 10, "txt_easy");
 		Assert.Equal(-10, Game.Find("ContenedorMain").localPosition.z);
-		Assert.True(Menu("ContenedorDificultad").activo);
-		Assert.Equal(10, Game.Find("ContenedorDificultad").localPosition.z);
-		Assert.Equal(Color.red, Colour("txt_easy"));
 		Assert.Contains("sound: CamaraMenu plays sonidomenu2 once", printed);
 		Assert.Contains("animation: cameradummy queues mainToSelect1", printed);
 		Game.Do("frames 25");
@@ -48,11 +54,8 @@ public class MenuTests
 		string printed = Game.Do("click " + entry);
 		Assert.Equal(dificultad, staticMenu.dificultad);
 		Assert.Equal(dificultad, PlayerPrefs.GetInt("dificultad"));
-		Assert.False(Menu("ContenedorDificultad").activo);
+		Opened("ContenedorDificultad", "contenedorModo", 10, "txt_basic");
 		Assert.Equal(-10, Game.Find("ContenedorDificultad").localPosition.z);
-		Assert.True(Menu("contenedorModo").activo);
-		Assert.Equal(10, Game.Find("contenedorModo").localPosition.z);
-		Assert.Equal(Color.red, Colour("txt_basic"));
 		Assert.Contains("sound: CamaraMenu plays sonidomenu2 once", printed);
 		Assert.Contains("animation: cameradummy queues select1ToSelect2", printed);
 		Assert.InRange(Game.Find("contenedorModo").localScale.x, 0.5f, 0.99f);
@@ -66,15 +69,10 @@ public class MenuTests
 		Game.ToMenu();
 		Game.Do("click txt_NewGame\nclick txt_easy");
 		Assert.Contains("queues select2ToSelect1", Game.Do("click contenedorModo/txt_volver"));
-		Assert.False(Menu("contenedorModo").activo);
-		Assert.True(Menu("ContenedorDificultad").activo);
-		Assert.Equal(Color.red, Colour("txt_easy"));
+		Opened("contenedorModo", "ContenedorDificultad", 10, "txt_easy");
 
 		Assert.Contains("queues select1ToMain", Game.Do("click ContenedorDificultad/txt_volver"));
-		Assert.False(Menu("ContenedorDificultad").activo);
-		Assert.True(Menu("ContenedorMain").activo);
-		Assert.Equal(10, Game.Find("ContenedorMain").localPosition.z);
-		Assert.Equal(Color.red, Colour("txt_NewGame"));
+		Opened("ContenedorDificultad", "ContenedorMain", 10, "txt_NewGame");
 	}
 
 	[Fact]
@@ -88,10 +86,7 @@ public class MenuTests
 			Assert.False(staticVars.rockstar);
 			Assert.Equal(0, PlayerPrefs.GetInt("rockstar"));
 			Assert.Contains("animation: cameradummy queues select2ToSelect3", printed);
-			Assert.False(Menu("contenedorModo").activo);
-			Assert.True(Menu("worldmap").activo);
-			Assert.Equal(30, Game.Find("worldmap").localPosition.z);
-			Assert.Equal(Color.red, Colour("stage2"));
+			Opened("contenedorModo", "worldmap", 30, "stage2");
 			Assert.Equal(Color.white, Colour("stage1"));
 			for (int stage = 1; stage <= 5; stage++)
 				Assert.Equal(stage <= 2, GameObject.Find("stage" + stage).renderer.enabled);
@@ -108,11 +103,8 @@ public class MenuTests
 		Game.Do("click txt_QuickPlay\nclick txt_hard\nclick txt_rockstar");
 		Assert.True(staticVars.rockstar);
 		Assert.Equal(1, PlayerPrefs.GetInt("rockstar"));
-		Assert.False(Menu("contenedorModo").activo);
-		Assert.True(Menu("quickPlay").activo);
+		Opened("contenedorModo", "quickPlay", 30, "Play");
 		Assert.Equal(2, Menu("quickPlay").maximo);
-		Assert.Equal(30, Game.Find("quickPlay").localPosition.z);
-		Assert.Equal(Color.red, Colour("Play"));
 		Assert.Equal(Color.white, Colour("Volver"));
 		Game.Do("frames 25");
 		Assert.Equal(new Vector3(1, 1, 1), Game.Find("quickPlay").localScale);
