@@ -79,7 +79,8 @@ public static class Program
 			Texture texture = o.renderer.material.mainTexture;
 			text += " renderer " + (o.renderer.enabled ? "on" : "off") + " colour " + colour + " texture " + (texture == null ? "none" : texture.name);
 		}
-		if (o.GetComponent<Light>() != null) text += " light range " + o.GetComponent<Light>().range.ToString(CultureInfo.InvariantCulture);
+		Light light = o.GetComponent<Light>();
+		if (light != null) text += " light range " + light.range.ToString(CultureInfo.InvariantCulture);
 		Console.WriteLine(text);
 	}
 }
