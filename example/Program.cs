@@ -1,6 +1,7 @@
 using System;
 using System.Globalization;
 using System.IO;
+using System.Linq;
 using UnityEngine;
 
 /// <summary>
@@ -59,6 +60,9 @@ public static class Program
 			case "show":
 				Show(rest);
 				return;
+			case "chart":
+				Chart(rest);
+				return;
 			default:
 				Console.WriteLine("unknown command: " + line);
 				return;
@@ -81,6 +85,31 @@ public static class Program
 		}
 		Light light = o.GetComponent<Light>();
 		if (light != null) text += " light range " + light.range.ToString(CultureInfo.InvariantCulture);
+		BloomAndLensFlares bloom = o.GetComponent<BloomAndLensFlares>();
+		if (bloom != null) text += " BloomAndLensFlares " + (bloom.enabled ? "on" : "off") + " passes " + bloom.bloomBlurIterations;
+		GlowEffect glow = o.GetComponent<GlowEffect>();
+		if (glow != null) text += " GlowEffect " + (glow.enabled ? "on" : "off") + " passes " + glow.blurIterations;
 		Console.WriteLine(text);
+	}
+
+	/// <summary>Fills a song's chart at one level, as the game would, and prints its notes and star runs.</summary>
+	static void Chart(string rest)
+	{
+		string[] words = rest.Split(' ', StringSplitOptions.RemoveEmptyEntries);
+		if (words.Length != 2) { Console.WriteLine("chart takes a song and a level: " + rest); return; }
+		bool known = words[0].StartsWith("S") && int.TryParse(words[0].Substring(1), out int number) && number >= 4 && number <= 15
+			&& Array.IndexOf(new[] { "easy", "normal", "hard" }, words[1]) >= 0;
+		Type song = known ? typeof(S4).Assembly.GetType(words[0]) : null;
+		if (song == null || song.GetMethod(words[1]) == null) { Console.WriteLine("no such chart: " + rest); return; }
+		object chart = Activator.CreateInstance(song);
+		song.GetMethod(words[1]).Invoke(chart, null);
+		float[,] notas = (float[,])song.GetField("notas").GetValue(chart);
+		int count = 0;
+		while (notas[count, 0] != -1) count++;
+		Console.WriteLine(words[0] + " " + words[1] + ": " + count + " notes");
+		for (int row = 0; row < count; row++)
+			Console.WriteLine(string.Join(" ", new[] { 0, 1, 2, 3, 4 }.Select(column => notas[row, column].ToString(CultureInfo.InvariantCulture))));
+		float[] largoStar = (float[])song.GetField("largoStar").GetValue(chart);
+		Console.WriteLine("largoStar: " + string.Join(" ", largoStar.Where(length => length != 0).Select(length => length.ToString(CultureInfo.InvariantCulture))));
 	}
 }

@@ -44,13 +44,15 @@ public class IntroTests
 	[Fact]
 	public void BadInputSaysSoAndTheProgramGoesOn()
 	{
-		string printed = Game.Start("dance\nclick nobody\nkey Q\naxis Vertical\nscreen 0 0\nframes x\nkey Escape");
+		string printed = Game.Start("dance\nclick nobody\nkey Q\naxis Vertical\nscreen 0 0\nframes x\nchart S6 easy\nchart S4\nkey Escape");
 		Assert.Contains("unknown command: dance", printed);
 		Assert.Contains("no such object: nobody", printed);
 		Assert.Contains("no such key: Q", printed);
 		Assert.Contains("axis takes a name and a value", printed);
 		Assert.Contains("screen takes a width and a height", printed);
 		Assert.Contains("not a number of frames: x", printed);
+		Assert.Contains("no such chart: S6 easy", printed);
+		Assert.Contains("chart takes a song and a level: S4", printed);
 		Assert.Contains("movie: video plays", printed);
 	}
 }
