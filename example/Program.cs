@@ -100,9 +100,10 @@ public static class Program
 		bool known = words[0].StartsWith("S") && int.TryParse(words[0].Substring(1), out int number) && number >= 4 && number <= 15
 			&& Array.IndexOf(new[] { "easy", "normal", "hard" }, words[1]) >= 0;
 		Type song = known ? typeof(S4).Assembly.GetType(words[0]) : null;
-		if (song == null || song.GetMethod(words[1]) == null) { Console.WriteLine("no such chart: " + rest); return; }
+		System.Reflection.MethodInfo level = song?.GetMethod(words[1]);
+		if (level == null) { Console.WriteLine("no such chart: " + rest); return; }
 		object chart = Activator.CreateInstance(song);
-		song.GetMethod(words[1]).Invoke(chart, null);
+		level.Invoke(chart, null);
 		float[,] notas = (float[,])song.GetField("notas").GetValue(chart);
 		int count = 0;
 		while (notas[count, 0] != -1) count++;
