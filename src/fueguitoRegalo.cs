@@ -5,6 +5,7 @@ public class fueguitoRegalo : MonoBehaviour
 	int index = 0;
 	float dx, dy;
 	float speed;
+	float frameClock;
 
 	
 	void Start () 
@@ -20,9 +21,11 @@ public class fueguitoRegalo : MonoBehaviour
 	{
 	
 		transform.renderer.material.mainTexture = staticMenu.regalo[index];
-		// Advances one texture frame per 1/60 s of smoothed frame time; a fast frame can round to
-		// zero and hold the frame.
-		index+= Mathf.RoundToInt(Time.smoothDeltaTime*60);
+		// Advances one texture frame per 1/60 s of smoothed frame time; leftover fractions carry
+		// over to the next frame.
+		frameClock += Time.smoothDeltaTime*60;
+		index+= (int)frameClock;
+		frameClock -= (int)frameClock;
 		// Wraps after index 30, so staticMenu.regalo must hold at least 31 textures or the next
 		// frame reads past its end.
 		if(index>30)index=0;
@@ -39,6 +42,6 @@ public class fueguitoRegalo : MonoBehaviour
 		if(transform.parent.position.y< -327)transform.parent.position = new Vector3(transform.parent.position.x, 350, transform.parent.position.z);
 		if(transform.parent.position.x > 500)transform.parent.position = new Vector3(-500, transform.parent.position.y, transform.parent.position.z);
 		
-		transform.parent.Find("caja").rotation = Quaternion.Euler(transform.parent.Find("caja").eulerAngles.x, transform.parent.Find("caja").eulerAngles.y+(5*Mathf.RoundToInt(Time.smoothDeltaTime*60)), transform.parent.Find("caja").eulerAngles.z); 
+		transform.parent.Find("caja").rotation = Quaternion.Euler(transform.parent.Find("caja").eulerAngles.x, transform.parent.Find("caja").eulerAngles.y+(5*Time.smoothDeltaTime*60), transform.parent.Find("caja").eulerAngles.z); 
 	}
 }
