@@ -11,6 +11,7 @@ public class rayoSanta : MonoBehaviour
 	int index2 = 193;
 	int index3 = 190;
 	int index4 = 60;
+	float frameTime = 0f;
 	
 	
 	// Use this for initialization
@@ -23,10 +24,13 @@ public class rayoSanta : MonoBehaviour
 	void Update () 
 	{
 		// Each counter advances one frame per 1/60 s of smoothed frame time.
-		index1+= Mathf.RoundToInt(Time.smoothDeltaTime*60);
-		index2+= Mathf.RoundToInt(Time.smoothDeltaTime*60);
-		index3+= Mathf.RoundToInt(Time.smoothDeltaTime*60);
-		index4+= Mathf.RoundToInt(Time.smoothDeltaTime*60);
+		frameTime += Time.smoothDeltaTime*60;
+		int step = Mathf.FloorToInt(frameTime);
+		frameTime -= step;
+		index1+= step;
+		index2+= step;
+		index3+= step;
+		index4+= step;
 		
 		if(index4<staticMenu.mano.Length)
 			transform.Find("mano").transform.renderer.material.mainTexture = staticMenu.mano[index4];
