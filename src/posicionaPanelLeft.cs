@@ -5,7 +5,7 @@ public class posicionaPanelLeft : MonoBehaviour
 	
 	void Update () 
 	{
-		float ratio = (float)Screen.width/(float)Screen.height;
+		float ratio = (float)Screen.width/Screen.height;
 		float x0 = 20.072289f;
 		float y0 = -1003.6f;
 		float x1 = 1.25f;
