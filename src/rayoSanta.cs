@@ -11,7 +11,7 @@ public class rayoSanta : MonoBehaviour
 	int index2 = 193;
 	int index3 = 190;
 	int index4 = 60;
-	float frameTime = 0f;
+	float frameClock = 0f;
 	
 	
 	// Use this for initialization
@@ -24,9 +24,9 @@ public class rayoSanta : MonoBehaviour
 	void Update () 
 	{
 		// Each counter advances one frame per 1/60 s of smoothed frame time.
-		frameTime += Time.smoothDeltaTime*60;
-		int step = Mathf.FloorToInt(frameTime);
-		frameTime -= step;
+		frameClock += Time.smoothDeltaTime*60;
+		int step = Mathf.FloorToInt(frameClock);
+		frameClock -= step;
 		index1+= step;
 		index2+= step;
 		index3+= step;
