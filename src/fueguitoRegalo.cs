@@ -24,8 +24,9 @@ public class fueguitoRegalo : MonoBehaviour
 		// Advances one texture frame per 1/60 s of smoothed frame time; leftover fractions carry
 		// over to the next frame.
 		frameClock += Time.smoothDeltaTime*60;
-		index+= (int)frameClock;
-		frameClock -= (int)frameClock;
+		int step = Mathf.FloorToInt(frameClock);
+		frameClock -= step;
+		index+= step;
 		// Wraps after index 30, so staticMenu.regalo must hold at least 31 textures or the next
 		// frame reads past its end.
 		if(index>30)index=0;
